@@ -132,9 +132,7 @@ namespace ICCardMgr
                 }
                 else if (PublicDefine.byICType == Convert.ToByte(ICType.MingHua))
                 {
-                    // The 4442 branch retries with KeyA1 again instead of KeyA2, so for this
-                    // reader the second attempt is the same key.
-                    resultCode = IC4442.csc_4442(idComDev, 3, PublicDefine.KeyA1);
+                    resultCode = IC4442.csc_4442(idComDev, 3, PublicDefine.KeyA2);
                 }
                 if (resultCode == 0)
                 {
@@ -366,9 +364,9 @@ namespace ICCardMgr
                     lblWrite.Text = "司机身份证号大于规定的20个字节，无法写卡!";
                     return;
                 }
-                if (System.Text.Encoding.Default.GetByteCount(txtDirverLicID.Text) > 40)
+                if (System.Text.Encoding.Default.GetByteCount(txtDirverLicID.Text) > 18)
                 {
-                    lblWrite.Text = "从业资格证号大于规定的40个字节，无法写卡!";
+                    lblWrite.Text = "从业资格证号大于规定的18个字节，无法写卡!";
                     return;
                 }
                 if (System.Text.Encoding.Default.GetByteCount(txtAddress.Text) > 100)
@@ -594,8 +592,8 @@ namespace ICCardMgr
             szTime = DecToBCD(dtWrite.Value.Day, 1);
             szDataT[i++] = szTime[0];
 
-            // The qualification number is packed into 18 bytes here although validation allows up
-            // to 40; anything longer than 18 bytes runs into the zero padding that follows.
+            // The qualification number is packed into its fixed 18-byte field; btnWrite_Click
+            // rejects anything longer.
             this.InputValue(strDriverLicID, ref szDataT, ref i, 18);
 
             // 56 reserved zero bytes keep the fixed block at 95 bytes (18 + 3 + 18 + 56) so the
@@ -1277,6 +1275,9 @@ namespace ICCardMgr
                     li.SubItems.Add(driver.IdentityCardNo.ToString());
                     li.SubItems.Add(driver.qualifications.ToString());
                     li.SubItems.Add(driver.licence_issuing.ToString());
+                    //分组名称和卡号两列不显示，驾驶证号和有效期放在其后各自的列下
+                    li.SubItems.Add("");
+                    li.SubItems.Add("");
                     li.SubItems.Add(driver.DriverLicense.ToString());
                     li.SubItems.Add(driver.Datetime.ToString());
                 }
