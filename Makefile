@@ -3,8 +3,8 @@
 CONFIG ?= Debug
 APP = src/bin/$(CONFIG)/net48
 TESTS = tests/bin/$(CONFIG)/net48
-NUGET_PACKAGES ?= $(HOME)/.nuget/packages
-RUNNER = $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+NUGET_PACKAGES ?= $(shell dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+RUNNER = $(NUGET_PACKAGES:%/=%)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 
 build:
 	dotnet build tests/ICCardMgr.Tests.csproj -c $(CONFIG)
