@@ -63,14 +63,7 @@ namespace ICCardMgr.Class
         /// </summary>
         public static bool CheckBlcokData(byte[] szData, int len)
         {
-            if (szData[len - 1] != 0xff)
-                return false;
-            byte[] temp = new byte[len];
-            Array.Copy(szData, temp, len);
-            temp[0] = 0;
-            temp[1] = 0;
-            temp[len - 1] = 0;
-            return szData[0] == GetChksum(temp, len) && szData[1] == GetChksum_N(temp, len);
+            return szData[len - 1] == 0xff && ChksumPairMatches(szData, len - 1, 0);
         }
 
         /// <summary>
@@ -105,11 +98,7 @@ namespace ICCardMgr.Class
             if (end >= szData.Length || szData[end] != 0xff)
                 return false;
 
-            byte[] temp = new byte[end];
-            Array.Copy(szData, temp, end);
-            temp[96] = 0;
-            temp[97] = 0;
-            if (szData[96] != GetChksum(temp, end) || szData[97] != GetChksum_N(temp, end))
+            if (!ChksumPairMatches(szData, end, 96))
                 return false;
 
             pos = 98;
@@ -148,6 +137,18 @@ namespace ICCardMgr.Class
             strUDPPort = GetField(szData, ref pos);
             strMobile = GetField(szData, ref pos);
             strSpeedLimit = GetField(szData, ref pos);
+        }
+
+        /// <summary>
+        /// 第at、at+1字节是否为前len字节的校验和及反码（计算时这两个字节为0）
+        /// </summary>
+        private static bool ChksumPairMatches(byte[] szData, int len, int at)
+        {
+            byte[] temp = new byte[len];
+            Array.Copy(szData, temp, len);
+            temp[at] = 0;
+            temp[at + 1] = 0;
+            return szData[at] == GetChksum(temp, len) && szData[at + 1] == GetChksum_N(temp, len);
         }
 
         private static string GetField(byte[] szData, ref int pos)
