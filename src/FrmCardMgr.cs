@@ -773,7 +773,7 @@ namespace ICCardMgr
         {
             sbyte   ret = 0;
             short   resultCode = 0;
-            short   len = Convert.ToInt16(200);
+            short   len = Convert.ToInt16(223);
             int     pos = 0;
             byte[]  szData = new byte[255];
   
@@ -798,8 +798,7 @@ namespace ICCardMgr
                         resultCode = ICAT24CXX.srd_24c08(idComDev, PublicDefine.Offset, len, szData);
                         break;
                     case (byte)ICType.MHAT24C64:
-                        // The 24C64 read asks for 223 bytes while the others use 200; the 255-byte
-                        // buffer must stay at least as large as the longest read.
+                        // Every read asks for 223 bytes; the 255-byte buffer must stay at least that large.
                         resultCode = ICAT24CXX.srd_24c64(idComDev, PublicDefine.Offset, (short)223, szData);
                         break;
                 }
@@ -1064,6 +1063,7 @@ namespace ICCardMgr
             st = IC.ic_exit(icdev);
             if (st == 0)
             {
+                PublicDefine.isConnectToCom = false;
                 lblCom.Text = "断开连接成功！";
             }
             else if (st < 0)

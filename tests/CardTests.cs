@@ -65,13 +65,13 @@ namespace ICCardMgr.Tests
                 Assert.Equal(new byte[] { 0xa2, 0x13, 0x10, 0x91 }, new ArraySegment<byte>(card, 0, 4));
 
                 byte[] record = new byte[255];
-                Array.Copy(card, PublicDefine.Offset, record, 0, 200);
+                Array.Copy(card, PublicDefine.Offset, record, 0, 223);
                 int pos = 0;
                 Assert.True(PublicFunction.CheckBlockDataX(record, ref pos));
                 Assert.Equal(98, pos);
                 Assert.Equal(0x03, record[pos]);
 
-                foreach (int at in new[] { 95, 191 }) //the XOR byte, and the end marker of FillDriver's 192-byte record
+                foreach (int at in new[] { 95, 204 }) //the XOR byte, and the end marker of FillDriver's 205-byte record
                 {
                     byte[] broken = (byte[])record.Clone();
                     broken[at] ^= 1;

@@ -45,6 +45,8 @@ namespace ICCardMgr.Tests
 
                 w.Click("btnComDisConnect");
                 Assert.Equal("断开连接成功！", w["lblCom"]);
+                w.Click("btnRead");
+                Assert.Equal(Resources.ComConnectFail2, w["lblWrite"]);
             }
         }
 

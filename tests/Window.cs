@@ -61,7 +61,7 @@ namespace ICCardMgr.Tests
             Click("btnComConnect");
         }
 
-        /// <summary>Fills the write fields with a driver whose record fits the 200 bytes that a read takes.</summary>
+        /// <summary>Fills every write field: a driver whose record is over 200 bytes.</summary>
         public void FillDriver()
         {
             this["txtWriteID"] = "1001";
@@ -76,6 +76,8 @@ namespace ICCardMgr.Tests
             this["txtWriteAPN"] = "CMNET";
             this["txtWriteTCPIP"] = "127.0.0.1";
             this["txtWriteTCPPort"] = "6000";
+            this["txtWriteUDPIP"] = "127.0.0.2";
+            this["txtWriteUDPPort"] = "6001";
             this["txtWriteMobile"] = "13800138000";
             this["txtWriteSpeedLimit"] = "120";
         }
