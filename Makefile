@@ -13,6 +13,7 @@ build:
 	done
 
 test: build
+	mkdir -p "$(HOME)/Desktop" # Mono's file dialog falls back to it when its last folder is gone
 	xvfb-run -a mono $(RUNNER) $(TESTS)/ICCardMgr.Tests.dll -noshadow -parallel none
 
 run: build
