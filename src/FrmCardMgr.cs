@@ -327,6 +327,7 @@ namespace ICCardMgr
             }
             catch (Exception)
             {
+                lblWrite.Text = Resources.ComReadFailed;
             }
         }
 
@@ -388,7 +389,7 @@ namespace ICCardMgr
                 }
                 // Comparing the byte count with the character count rejects any multi-byte
                 // character, since each one adds at least one extra byte.
-                if ((System.Text.Encoding.Default.GetByteCount(txtDirverLicID.Text) != txtDirverLicID.Text.Trim().Length))
+                if ((System.Text.Encoding.Default.GetByteCount(txtDirverLicID.Text.Trim()) != txtDirverLicID.Text.Trim().Length))
                 {
                     lblWrite.Text = "从业资格证号包含中文字符，无法写卡!";
                     return;
@@ -527,6 +528,7 @@ namespace ICCardMgr
             }
             catch (Exception)
             {
+                lblWrite.Text = Resources.ComWriteFailed;
             }
         }
 
@@ -829,6 +831,9 @@ namespace ICCardMgr
                     string strSpeedLimit = "";
                     PublicFunction.GetIDCardInfo(szData, pos, ref nID, ref strPwd, ref strReadName, ref strReadDriverID, ref strReadDriverLicID, ref strAddress, 
                         ref strDriverLicense, ref time,ref strCharacteristic, ref strAPN,ref strTCPIP, ref strTCPPort,ref strUDPIP,ref strUDPPort, ref strMobile,ref strSpeedLimit);
+                    // The date is parsed before any field is shown, so a date that cannot be parsed
+                    // throws here and the caller reports the read as failed with the form unchanged.
+                    DateTime date = Convert.ToDateTime(time);
 
                     txtReadID.Text = nID.ToString();
                     txtReadPwd.Text = strPwd.ToString();
@@ -845,10 +850,7 @@ namespace ICCardMgr
                     txtReadUDPPort.Text=strUDPPort;
                     txtReadMobile.Text=strMobile;
                     txtReadSpeedLimit.Text=strSpeedLimit;
-                    // The date string comes from GetIDCardInfo; if it cannot be parsed,
-                    // Convert.ToDateTime throws and the caller's empty catch swallows it, leaving
-                    // the display partly updated.
-                    dtRead.Value = Convert.ToDateTime(time);
+                    dtRead.Value = date;
 
                     ret = 0;
                 }
@@ -877,7 +879,7 @@ namespace ICCardMgr
             // length is written whole and pushes Pos past the field.
             int strLength = System.Text.Encoding.Default.GetByteCount(valueStr);
 
-            System.Text.Encoding.Default.GetBytes(valueStr, 0, strLength, szDate, Pos);
+            System.Text.Encoding.Default.GetBytes(valueStr, 0, valueStr.Length, szDate, Pos);
             Pos = Pos + strLength;
 
             if (strLength == length)
@@ -1032,9 +1034,7 @@ namespace ICCardMgr
                 }
                 else
                 {
-                    // This tests the handle from an earlier connection, not resultCode, so it
-                    // reflects the previous state.
-                    if (icdev == -149)
+                    if (resultCode == -149)
                     {
                         PublicDefine.isConnectToCom = false;
                         lblCom.Text = "打开串口失败！上一次打开串口未正常关闭，请重启该软件!";
@@ -1064,6 +1064,7 @@ namespace ICCardMgr
             if (st == 0)
             {
                 PublicDefine.isConnectToCom = false;
+                icdev = 0;
                 lblCom.Text = "断开连接成功！";
             }
             else if (st < 0)
@@ -1289,9 +1290,10 @@ namespace ICCardMgr
             string strMsg = "";
             int i = 0;
             List<DriverInfo_xml> driverList = new List<DriverInfo_xml>();
+            XmlTextReader reader = null;
             try
             {
-                XmlTextReader reader = new XmlTextReader(xmlFilePath);
+                reader = new XmlTextReader(xmlFilePath);
                 // External resolution is switched off so the imported file cannot make the parser
                 // fetch external entities or DTDs.
                 reader.XmlResolver = null;
@@ -1363,6 +1365,8 @@ namespace ICCardMgr
             }
             catch (Exception exp)
             {
+                if (reader != null)
+                    reader.Close();
                 Console.WriteLine(exp.ToString());
                 MessageBox.Show("导入xml信息格式有误，请检查后重新导入", "导入提示");
                 return null;
@@ -1423,6 +1427,7 @@ namespace ICCardMgr
             catch (Exception exp)
             {
                 Console.WriteLine(exp);
+                MessageBox.Show("导出xml文件失败，请检查后重新导出", "导出提示");
             } 
         }
 
