@@ -775,6 +775,7 @@ namespace ICCardMgr
         {
             sbyte   ret = 0;
             short   resultCode = 0;
+            // Every card type reads 223 bytes; the 255-byte buffer must stay at least that large.
             short   len = Convert.ToInt16(223);
             int     pos = 0;
             byte[]  szData = new byte[255];
@@ -800,8 +801,7 @@ namespace ICCardMgr
                         resultCode = ICAT24CXX.srd_24c08(idComDev, PublicDefine.Offset, len, szData);
                         break;
                     case (byte)ICType.MHAT24C64:
-                        // Every read asks for 223 bytes; the 255-byte buffer must stay at least that large.
-                        resultCode = ICAT24CXX.srd_24c64(idComDev, PublicDefine.Offset, (short)223, szData);
+                        resultCode = ICAT24CXX.srd_24c64(idComDev, PublicDefine.Offset, len, szData);
                         break;
                 }
             }
