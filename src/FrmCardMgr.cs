@@ -365,7 +365,7 @@ namespace ICCardMgr
                     lblWrite.Text = "司机身份证号大于规定的20个字节，无法写卡!";
                     return;
                 }
-                if (System.Text.Encoding.Default.GetByteCount(txtDirverLicID.Text) > 18)
+                if (System.Text.Encoding.Default.GetByteCount(txtDirverLicID.Text.Trim()) > 18)
                 {
                     lblWrite.Text = "从业资格证号大于规定的18个字节，无法写卡!";
                     return;
