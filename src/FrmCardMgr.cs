@@ -307,7 +307,7 @@ namespace ICCardMgr
 
                 if (!CheckCard(icdev))
                 {
-                    lblWrite.Text = String.Format(ICCardMgr.Properties.Resources.ComCheckFailed2, combICType.Text);
+                    lblWrite.Text = String.Format(Resources.ComCheckFailed2, combICType.Text);
                     return;
                 }
 
@@ -491,7 +491,7 @@ namespace ICCardMgr
 
                 if (!CheckCard(icdev))
                 {
-                    lblWrite.Text = String.Format(ICCardMgr.Properties.Resources.ComCheckFailed2, combICType.Text);
+                    lblWrite.Text = String.Format(Resources.ComCheckFailed2, combICType.Text);
                     return;
                 }
                 // The card password has to be verified before writing; on a 4442 card, writes
@@ -776,7 +776,7 @@ namespace ICCardMgr
             sbyte   ret = 0;
             short   resultCode = 0;
             // Every card type reads 223 bytes; the 255-byte buffer must stay at least that large.
-            short   len = Convert.ToInt16(223);
+            short   len = 223;
             int     pos = 0;
             byte[]  szData = new byte[255];
   
@@ -836,11 +836,11 @@ namespace ICCardMgr
                     DateTime date = Convert.ToDateTime(time);
 
                     txtReadID.Text = nID.ToString();
-                    txtReadPwd.Text = strPwd.ToString();
-                    txtReadName.Text = strReadName.ToString();
-                    txtReadDriverID.Text = strReadDriverID.ToString();
-                    txtReadDirverLicID.Text = strReadDriverLicID.ToString();
-                    txtReadAddress.Text = strAddress.ToString();
+                    txtReadPwd.Text = strPwd;
+                    txtReadName.Text = strReadName;
+                    txtReadDriverID.Text = strReadDriverID;
+                    txtReadDirverLicID.Text = strReadDriverLicID;
+                    txtReadAddress.Text = strAddress;
                     txtReadDriverLicense.Text=strDriverLicense;
                     txtReadCharacteristic.Text=strCharacteristic;
                     txtReadAPN.Text=strAPN;
@@ -930,7 +930,7 @@ namespace ICCardMgr
             // result.
             for (int i = 0; i < length; i++)
             {
-                temp ^= Convert.ToInt16(szData[i]);
+                temp ^= szData[i];
             }
 
             return temp;
@@ -1271,16 +1271,16 @@ namespace ICCardMgr
                 foreach (DriverInfo_xml driver in driverList)
                 {
                     ListViewItem li = lvDriver.Items.Add(driver.DriverID.ToString());
-                    li.SubItems.Add(driver.DriverName.ToString());
-                    li.SubItems.Add(driver.PassWord.ToString());
-                    li.SubItems.Add(driver.IdentityCardNo.ToString());
-                    li.SubItems.Add(driver.qualifications.ToString());
-                    li.SubItems.Add(driver.licence_issuing.ToString());
+                    li.SubItems.Add(driver.DriverName);
+                    li.SubItems.Add(driver.PassWord);
+                    li.SubItems.Add(driver.IdentityCardNo);
+                    li.SubItems.Add(driver.qualifications);
+                    li.SubItems.Add(driver.licence_issuing);
                     //分组名称和卡号两列不显示，驾驶证号和有效期放在其后各自的列下
                     li.SubItems.Add("");
                     li.SubItems.Add("");
-                    li.SubItems.Add(driver.DriverLicense.ToString());
-                    li.SubItems.Add(driver.Datetime.ToString());
+                    li.SubItems.Add(driver.DriverLicense);
+                    li.SubItems.Add(driver.Datetime);
                 }
             }
         }
@@ -1317,7 +1317,7 @@ namespace ICCardMgr
                             case "DriverID":
                                 {
                                     if (int.TryParse(attr.Value,out i))
-                                        driver.DriverID = Convert.ToInt32(attr.Value);
+                                        driver.DriverID = i;
                                     else
                                     {
                                         isError = true;
