@@ -13,7 +13,6 @@ namespace ICCardMgr
 {
     public partial class FrmCardMgr : Form
     {
-        int idComDev = 0;
         public int icdev = 0;
         public short st = 0;
         bool checkCard = false;
@@ -214,7 +213,6 @@ namespace ICCardMgr
             bool bRet = false;
 
             short resultCode = 0;
-            byte[] key = new byte[16];
             // Only the Gaoli reader changes the password here; for other reader types resultCode
             // stays 0 and the method reports success without writing anything.
             if (PublicDefine.byICType == Convert.ToByte(ICType.Gaoli))
@@ -518,7 +516,7 @@ namespace ICCardMgr
                         tmpv = long.Parse(txtDriverID.Text.Trim());
                         txtDriverID.Text = (++tmpv).ToString();
                     }
-                    catch (Exception exp)
+                    catch (Exception)
                     {
 
                     }
@@ -540,8 +538,6 @@ namespace ICCardMgr
         {
             short resultCode = 0;
             int i = 0;
-            string strTemp = "";
-            System.Text.StringBuilder strTextMsg = new System.Text.StringBuilder();
             bool bRet = false;
             // The first 96 bytes are the fixed block: 18 bytes licence-related ID, 3 bytes BCD
             // date, 18 bytes qualification number, 56 zero bytes and one XOR check byte; the fixed
@@ -605,7 +601,6 @@ namespace ICCardMgr
                 szDataT[i++] = 0;
             }
 
-            int pos = i;
             // XOR of the first 95 bytes; the reader side is expected to check this byte before
             // trusting the fixed block.
             szDataT[i++] = (byte)Get_X_Chksum(szDataT, 95);
@@ -706,13 +701,6 @@ namespace ICCardMgr
             // Trailing 0xff end marker, included in iBuffLength but not in the checksums.
             szDataT[i++] = 0xff;
 
-            // strTemp is a space-separated hex dump of the buffer, kept only for the success or
-            // failure text built below.
-            for (int j = 0; j < iBuffLength; j++)
-            {
-                strTemp += szDataT[j].ToString("X");
-                strTemp += " ";
-            }
             if (PublicDefine.byICType == Convert.ToByte(ICType.Gaoli))
             {
                 resultCode = ICCardReadAPI.IC_Write(idComDev, PublicDefine.Offset, Convert.ToInt16(iBuffLength), ref szDataT[0]);
@@ -755,12 +743,10 @@ namespace ICCardMgr
 
             if (resultCode == 0)
             {
-                strTextMsg.AppendFormat("写卡成功:{0}", strTemp);
                 bRet = true;
             }
             else
             {
-                strTextMsg.AppendFormat("写卡失败:{0}", strTemp);
                 bRet = false;
             }
 
@@ -1018,10 +1004,7 @@ namespace ICCardMgr
                 {
                     icdev = resultCode;
                     PublicDefine.isConnectToCom = true;
-                    System.Text.StringBuilder strMsg = new System.Text.StringBuilder();
-                    strMsg.AppendFormat("串口打开成功！串口：COM{0},波特率:{1}", port + 1, baunt);
-                    lblCom.Text = strMsg.ToString();
-                    strMsg.Remove(0, strMsg.Length);
+                    lblCom.Text = string.Format("串口打开成功！串口：COM{0},波特率:{1}", port + 1, baunt);
                     byte[] status = new byte[5];
                     st=IC.get_status(icdev, status);
                     if(st!=0)
@@ -1264,7 +1247,7 @@ namespace ICCardMgr
                 return;
             }
 
-            List<DriverInfo_xml> driverList = this.OpenXMLFile(ofd.FileName);
+            List<DriverInfo_xml> driverList = this.OpenXMLFile(FilePath);
             if (driverList != null)
             {
                 lvDriver.Items.Clear();
