@@ -539,13 +539,12 @@ namespace ICCardMgr
             short resultCode = 0;
             int i = 0;
             bool bRet = false;
-            // The first 96 bytes are the fixed block: 18 bytes licence-related ID, 3 bytes BCD
-            // date, 18 bytes qualification number, 56 zero bytes and one XOR check byte; the fixed
-            // count also reserves the two checksum bytes written later at pos2.
+            // The first 96 bytes are the fixed block: 18 bytes driver licence number, 3 bytes BCD
+            // date, 18 bytes qualification number, 56 zero bytes and one XOR check byte.
             int iBuffLength = 96;  //还有两个字节计算位
-            // Driver licence number (18 bytes) plus one byte; in the packing this covers the 0x03
-            // tag, while the three ID bytes, the length bytes and the trailing 0xff are paid for
-            // by the 96 and 19 totals together.
+            // The 19 bytes after it that hold no field data: the two checksum bytes, the 0x03 tag,
+            // the three ID bytes, the password length, the length bytes of the eleven variable
+            // fields and the trailing 0xff.
             iBuffLength += 19;   //驾驶证号18字节+字符串结束符
             iBuffLength += Convert.ToByte(System.Text.Encoding.Default.GetByteCount(txtWritePwd.Text.Trim()));
             iBuffLength += Convert.ToByte(System.Text.Encoding.Default.GetByteCount(txtDriverName.Text.Trim()));
